@@ -1,0 +1,4 @@
+namespace DataGrid2 {
+	public partial class App : System.Windows.Application {
+	}
+}

@@ -1,11 +1,11 @@
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Windows;
 
 namespace DataGrid2 {
 	public partial class MainWindow : System.Windows.Window {
 		public MainWindow() {
 			this.InitializeComponent();
-			this.Nodes = new List<Node>
+			this.Nodes = new ObservableCollection<Node>
 			{
 				new Node{ X = 0, Y = 0, IsUConstrained = true, IsVConstrained = true, IsPhiCOnstrained = true },
 				new Node{ X = 10, Y = 0, IsUConstrained = false, IsVConstrained = false, IsPhiCOnstrained = false },
@@ -23,7 +23,7 @@ namespace DataGrid2 {
 			}
 		}
 
-		public List<Node> Nodes { get; set; }
+		public ObservableCollection<Node> Nodes { get; set; }
 
 		private void OnClickButton(object sender, RoutedEventArgs e) {
 			// Clearing first keeps each node listed once per refresh.
